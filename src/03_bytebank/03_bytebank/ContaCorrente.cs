@@ -1,0 +1,7 @@
+public class ContaCorrente
+    {
+        public string titular;
+        public int agencia;
+        public int numero;
+        public double saldo = 100;
+    }
